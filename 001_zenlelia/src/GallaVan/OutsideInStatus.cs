@@ -1,0 +1,13 @@
+using System;
+using System.IO;
+
+namespace GallaVan
+{
+
+    interface OutsideInStatus
+    {
+        bool isAvailable();
+        FileInfo getExecutable();
+        String getProblem();
+    }
+}

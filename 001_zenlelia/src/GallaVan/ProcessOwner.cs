@@ -1,0 +1,6 @@
+namespace GallaVan
+{
+    public interface ProcessOwner{
+        void endProcess();
+    }
+}
