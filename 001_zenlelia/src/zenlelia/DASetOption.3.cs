@@ -804,9 +804,9 @@ namespace zenlelia {
       }
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class MailHeaderInfo : pb::GeneratedMessageLite<MailHeaderInfo, MailHeaderInfo.Builder> {
-        private static readonly MailHeaderInfo defaultInstance;
-        private static readonly string[] _mailHeaderInfoFieldNames;
-        private static readonly uint[] _mailHeaderInfoFieldTags;
+        private static readonly MailHeaderInfo defaultInstance = new MailHeaderInfo().MakeReadOnly();
+        private static readonly string[] _mailHeaderInfoFieldNames = new string[] { "dwHeaderID", "dwSubtypeID", "wsMimeHeaderLabel", "wsMimeHeaderName" };
+        private static readonly uint[] _mailHeaderInfoFieldTags = new uint[] { 8, 16, 34, 26 };
         
         #region Constructors
         private MailHeaderInfo() {}

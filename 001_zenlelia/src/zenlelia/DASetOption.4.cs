@@ -353,7 +353,6 @@ namespace zenlelia {
         }
       }
 
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class MailHeaderInfo: pb::GeneratedMessageLite<MailHeaderInfo, MailHeaderInfo.Builder> {
 
         

@@ -11,7 +11,6 @@
 using pb = global::Google.ProtocolBuffers;
 
 namespace zenlelia {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class DASetOption : pb::GeneratedMessageLite<DASetOption, DASetOption.Builder> {
     /// <summary>
     /// Private, so outside code gets instances only through DefaultInstance, the parse methods or a
@@ -674,7 +673,6 @@ namespace zenlelia {
       object.ReferenceEquals(global::zenlelia.ZenleLia.Descriptor, null);
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class TiffOptions : pb::GeneratedMessageLite<TiffOptions, TiffOptions.Builder> {

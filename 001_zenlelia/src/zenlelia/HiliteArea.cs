@@ -836,6 +836,140 @@ namespace zenlelia
       public override Builder MergeFrom(pb::ICodedInputStream input) {
         return MergeFrom(input, pb::ExtensionRegistry.Empty);
       }
+
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_hiliteAreaFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _hiliteAreaFieldTags[field_ordinal];
+            else {
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 8: {
+              result.hasSection = input.ReadInt64(ref result.section_);
+              break;
+            }
+            case 16: {
+              result.hasTop = input.ReadInt64(ref result.top_);
+              break;
+            }
+            case 24: {
+              result.hasLeft = input.ReadInt64(ref result.left_);
+              break;
+            }
+            case 32: {
+              result.hasWidth = input.ReadInt64(ref result.width_);
+              break;
+            }
+            case 40: {
+              result.hasHeight = input.ReadInt64(ref result.height_);
+              break;
+            }
+            case 48: {
+              object unknown;
+              if(input.ReadEnum(ref result.units_, out unknown)) {
+                result.hasUnits = true;
+              }
+              break;
+            }
+            case 56: {
+              result.hasUserData = input.ReadInt64(ref result.userData_);
+              break;
+            }
+            case 66: {
+              global::zenlelia.Color.Builder subBuilder = global::zenlelia.Color.CreateBuilder();
+              if (result.hasFillColor) {
+                subBuilder.MergeFrom(FillColor);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              FillColor = subBuilder.BuildPartial();
+              break;
+            }
+            case 77: {
+              result.hasFillOpacity = input.ReadFloat(ref result.fillOpacity_);
+              break;
+            }
+            case 82: {
+              global::zenlelia.Color.Builder subBuilder = global::zenlelia.Color.CreateBuilder();
+              if (result.hasBorderTopColor) {
+                subBuilder.MergeFrom(BorderTopColor);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              BorderTopColor = subBuilder.BuildPartial();
+              break;
+            }
+            case 88: {
+              result.hasBorderTopThickness = input.ReadInt64(ref result.borderTopThickness_);
+              break;
+            }
+            case 98: {
+              global::zenlelia.Color.Builder subBuilder = global::zenlelia.Color.CreateBuilder();
+              if (result.hasBorderLeftColor) {
+                subBuilder.MergeFrom(BorderLeftColor);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              BorderLeftColor = subBuilder.BuildPartial();
+              break;
+            }
+            case 104: {
+              result.hasBorderLeftThickness = input.ReadInt64(ref result.borderLeftThickness_);
+              break;
+            }
+            case 114: {
+              global::zenlelia.Color.Builder subBuilder = global::zenlelia.Color.CreateBuilder();
+              if (result.hasBorderBottomColor) {
+                subBuilder.MergeFrom(BorderBottomColor);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              BorderBottomColor = subBuilder.BuildPartial();
+              break;
+            }
+            case 120: {
+              result.hasBorderBottomThickness = input.ReadInt64(ref result.borderBottomThickness_);
+              break;
+            }
+            case 130: {
+              global::zenlelia.Color.Builder subBuilder = global::zenlelia.Color.CreateBuilder();
+              if (result.hasBorderRightColor) {
+                subBuilder.MergeFrom(BorderRightColor);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              BorderRightColor = subBuilder.BuildPartial();
+              break;
+            }
+            case 136: {
+              result.hasBorderRightThickness = input.ReadInt64(ref result.borderRightThickness_);
+              break;
+            }
+            case 144: {
+              object unknown;
+              if(input.ReadEnum(ref result.borderStyle_, out unknown)) {
+                result.hasBorderStyle = true;
+              }
+              break;
+            }
+          }
+        }
+
+        return this;
+      }
       
       public bool HasSection {
         get { return result.hasSection; }
