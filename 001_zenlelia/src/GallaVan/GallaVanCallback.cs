@@ -180,7 +180,7 @@ namespace GallaVan {
 			/// <param name="file"></param>
 			public OpenFileResponse(FileInfo file) {
 				if (!file.Exists) throw new GallaVanException("File passed to OpenFileResponse must exist");
-				this.sink = new FileToBasicIO(file, true);
+				this.sink = new FileToBasicIO(file, false);
 			}
 
 			public BasicIO getSink() {

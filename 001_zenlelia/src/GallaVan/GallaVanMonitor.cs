@@ -111,10 +111,10 @@ namespace GallaVan
             monitorDone = true;
             // The interrupt wakes run() out of Monitor.Wait; its catch swallows the exception and
             // the loop then sees monitorDone.
-            monitorThread.Interrupt();
+            m_thread.Interrupt();
             try {
                 // The wait for the monitor thread to end is capped at 2000 ms.
-                monitorThread.Join(2000);
+                m_thread.Join(2000);
             } catch (ThreadStateException e) {
                 Console.WriteLine(e.StackTrace);
             }
