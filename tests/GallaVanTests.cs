@@ -11,94 +11,24 @@ using zenlelia;
 
 namespace Tests
 {
-    /// <summary>
-    /// A callback that notes what the engine reports and puts a margin text on every page.
-    /// </summary>
-    class RecordingCallback : GallaVanCallback
+    public class GallaVanTests : EngineTest
     {
-        public readonly List<string> Seen = new List<string>();
-        public DirectoryInfo ChildDirectory;
-
-        public override MarginText NewPage(long PageNumber)
-        {
-            Seen.Add("page " + PageNumber);
-            return MarginText.CreateBuilder().AddMargintexts(MarginTextItem.CreateBuilder()
-                .SetLinenum(1).SetLocation(0).SetText("Margin " + PageNumber)).Build();
-        }
-
-        public override void PageInfoVisibility(long PageNumber, bool IsVisible)
-        {
-            Seen.Add("info " + PageNumber + " " + IsVisible);
-        }
-
-        public override void newFileInfo(int parentOutputId, int outputId, Association association, string path, string url)
-        {
-            Seen.Add("file " + parentOutputId + ">" + outputId + " " + association + " " + path + " " + url);
-        }
-
-        public override CreateNewFileResponse createNewFile(int parentOutputId, int outputId, Association association, string path)
-        {
-            if (ChildDirectory == null)
-                return null;
-            return new CreateNewFileResponse(new FileInfo(Path.Combine(ChildDirectory.FullName, path)), "children/" + path);
-        }
-
-        public override CreateTempFileResponse createTempFile()
-        {
-            Seen.Add("temp");
-            return new CreateTempFileResponse(new MemoryStream());
-        }
-    }
-
-    public class GallaVanTests : IDisposable
-    {
-        readonly DirectoryInfo dir = Directory.CreateTempSubdirectory("gallavan");
-
-        public void Dispose()
-        {
-            dir.Delete(true);
-        }
-
-        FileInfo Write(string name, string text)
-        {
-            string path = Path.Combine(dir.FullName, name);
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllText(path, text);
-            return new FileInfo(path);
-        }
-
-        static string Export(GallaVan.GallaVan lnk, OIHandle hdoc, FileFormat format, FileInfo output, Action<OIHandle> options = null)
-        {
-            OIHandle hexport = lnk.EXOpenExport(hdoc, format.Id, new FileToBasicIO(output, true));
-            options?.Invoke(hexport);
-            lnk.EXRunExport(hexport);
-            lnk.EXCloseExport(hexport);
-            return File.ReadAllText(output.FullName);
-        }
-
         [Fact]
         public void TextExportsToTextAndHtmlWithPagesMarginsAndCallbacks()
         {
             FileInfo input = Write("in.txt", "page one\fpage <two>");
             RecordingCallback callback = new RecordingCallback();
-            GallaVan.GallaVan lnk = new GallaVan.GallaVan(callback);
-            try
-            {
-                OIHandle hdoc = lnk.DAOpenDocument(new FileToBasicIO(input, false), 0);
+            GallaVan.GallaVan lnk = Start(callback);
+            OIHandle hdoc = lnk.DAOpenDocument(new FileToBasicIO(input, false), 0);
 
-                string text = Export(lnk, hdoc, FileFormat.FI_TEXT, new FileInfo(Path.Combine(dir.FullName, "out.txt")));
-                Assert.Equal("Margin 1\npage one\fMargin 2\npage <two>", text);
-                Assert.Equal(new[] { "page 1", "info 1 True", "page 2", "info 2 True", "file 0>1 ROOT  " }, callback.Seen);
+            string text = Export(lnk, hdoc, FileFormat.FI_TEXT, new FileInfo(Path.Combine(dir.FullName, "out.txt")));
+            Assert.Equal("Margin 1\npage one\fMargin 2\npage <two>", text);
+            Assert.Equal(new[] { "page 1", "info 1 True", "page 2", "info 2 True", "file 0>1 ROOT  " }, callback.Seen);
 
-                string html = Export(lnk, hdoc, FileFormat.FI_HTML, new FileInfo(Path.Combine(dir.FullName, "out.html")));
-                Assert.StartsWith("<html><body>", html);
-                Assert.Contains("<div class=\"margin\">Margin 2</div>\n<pre>page &lt;two&gt;</pre>", html);
-                lnk.DACloseDocument(hdoc);
-            }
-            finally
-            {
-                lnk.endProcess();
-            }
+            string html = Export(lnk, hdoc, FileFormat.FI_HTML, new FileInfo(Path.Combine(dir.FullName, "out.html")));
+            Assert.StartsWith("<html><body>", html);
+            Assert.Contains("<div class=\"margin\">Margin 2</div>\n<pre>page &lt;two&gt;</pre>", html);
+            lnk.DACloseDocument(hdoc);
             Assert.Equal("page one\fpage <two>", File.ReadAllText(input.FullName));
         }
 
@@ -111,25 +41,18 @@ namespace Tests
             FileInfo input = Write("site/page.html", "<html><img src=\"pic.png\"><img src=\"../secret.png\"></html>");
             DirectoryInfo children = Directory.CreateDirectory(Path.Combine(dir.FullName, "out"));
             RecordingCallback callback = new RecordingCallback { ChildDirectory = children };
-            GallaVan.GallaVan lnk = new GallaVan.GallaVan(callback);
+            GallaVan.GallaVan lnk = Start(callback);
             lnk.setInputDirectory(input.Directory);
-            try
-            {
-                OIHandle hdoc = lnk.DAOpenDocument(new FileToBasicIO(input, false), 0);
-                string html = Export(lnk, hdoc, FileFormat.FI_HTML, new FileInfo(Path.Combine(children.FullName, "page.html")),
-                    hexport => lnk.DASetOption(hexport, 121, mark.FullName));
+            OIHandle hdoc = lnk.DAOpenDocument(new FileToBasicIO(input, false), 0);
+            string html = Export(lnk, hdoc, FileFormat.FI_HTML, new FileInfo(Path.Combine(children.FullName, "page.html")),
+                hexport => lnk.DASetOption(hexport, 121, mark.FullName));
 
-                Assert.Contains("<img src=\"children/pic.png\"><img src=\"../secret.png\">", html);
-                Assert.Contains("watermark mark.png (5 bytes)", html);
-                Assert.Equal("picture bytes", File.ReadAllText(Path.Combine(children.FullName, "pic.png")));
-                Assert.Contains("temp", callback.Seen);
-                Assert.Contains("file 1>2 CHILD pic.png children/pic.png", callback.Seen);
-                Assert.DoesNotContain(callback.Seen, s => s.Contains("secret"));
-            }
-            finally
-            {
-                lnk.endProcess();
-            }
+            Assert.Contains("<img src=\"children/pic.png\"><img src=\"../secret.png\">", html);
+            Assert.Contains("watermark mark.png (5 bytes)", html);
+            Assert.Equal("picture bytes", File.ReadAllText(Path.Combine(children.FullName, "pic.png")));
+            Assert.Contains("temp", callback.Seen);
+            Assert.Contains("file 1>2 CHILD pic.png children/pic.png", callback.Seen);
+            Assert.DoesNotContain(callback.Seen, s => s.Contains("secret"));
             Assert.Equal("picture bytes", File.ReadAllText(picture.FullName));
             Assert.Equal("12345", File.ReadAllText(mark.FullName));
         }
@@ -138,20 +61,13 @@ namespace Tests
         public void AnOutputFormatTheEngineCannotWriteEndsInItsErrorCode()
         {
             FileInfo input = Write("in.txt", "text");
-            GallaVan.GallaVan lnk = new GallaVan.GallaVan();
-            try
-            {
-                OIHandle hdoc = lnk.DAOpenDocument(new FileToBasicIO(input, false), 0);
-                OIHandle hexport = lnk.EXOpenExport(hdoc, FileFormat.FI_ZIP.Id, new FileToBasicIO(new FileInfo(Path.Combine(dir.FullName, "out.zip")), true));
-                GallaVanErrorCode error = Assert.Throws<GallaVanErrorCode>(() => lnk.EXRunExport(hexport));
-                Assert.Same(GallaVanSccErr.NOEXPORTFILTER, error.getSccErr());
-                // The engine goes on serving after an error.
-                lnk.EXCloseExport(hexport);
-            }
-            finally
-            {
-                lnk.endProcess();
-            }
+            GallaVan.GallaVan lnk = Start();
+            OIHandle hdoc = lnk.DAOpenDocument(new FileToBasicIO(input, false), 0);
+            OIHandle hexport = lnk.EXOpenExport(hdoc, FileFormat.FI_ZIP.Id, new FileToBasicIO(new FileInfo(Path.Combine(dir.FullName, "out.zip")), true));
+            GallaVanErrorCode error = Assert.Throws<GallaVanErrorCode>(() => lnk.EXRunExport(hexport));
+            Assert.Same(GallaVanSccErr.NOEXPORTFILTER, error.getSccErr());
+            // The engine goes on serving after an error.
+            lnk.EXCloseExport(hexport);
         }
 
         [Fact]

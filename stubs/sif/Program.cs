@@ -9,6 +9,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -28,6 +29,7 @@ namespace Sif {
 		private long m_lastHandle;
 		private readonly Dictionary<long, Document> m_docs = new Dictionary<long, Document>();
 		private readonly Dictionary<long, Export> m_exports = new Dictionary<long, Export>();
+		private readonly Dictionary<long, Content> m_contents = new Dictionary<long, Content>();
 		// Every option received, by the handle it was set on
 		private readonly Dictionary<long, List<DASetOption>> m_options = new Dictionary<long, List<DASetOption>>();
 
@@ -70,9 +72,107 @@ namespace Sif {
 			}
 			case G.N_DAOPENDOCUMENT: {
 				DAOpenDocument open = DAOpenDocument.ParseFrom(request.Buffer);
+				send(G.C_DAOPENDOCUMENTRESPONSE, G.fields(opened(input(open.IoId, open.FiId))));
+				break;
+			}
+			case G.N_DAOPENNEXTDOCUMENT: {
+				DAOpenNextDocument open = DAOpenNextDocument.ParseFrom(request.Buffer);
+				document(open.Handle);
+				m_docs[open.Handle] = input(open.IoId, open.FiId);
+				ok();
+				break;
+			}
+			case G.N_DAGETFILEID: {
+				Document doc = document(G.getLong(request));
+				send(G.C_DAGETFILEIDRESPONSE, G.fields(doc.identify().Id, doc.detect().Id));
+				break;
+			}
+			case G.N_DAGETTREE: {
+				ZipArchive archive = document(G.getLong(request)).archive();
+				List<object> fields = new List<object> { archive.Entries.Count };
+				foreach (ZipArchiveEntry entry in archive.Entries) {
+					DateTime t = entry.LastWriteTime.DateTime;
+					int dosTime = ((t.Year - 1980) << 25) | (t.Month << 21) | (t.Day << 16) | (t.Hour << 11) | (t.Minute << 5) | (t.Second / 2);
+					fields.AddRange(new object[] { entry.FullName, (int)entry.Length, dosTime, entry.FullName.EndsWith("/") });
+				}
+				send(G.C_DAGETTREERESPONSE, G.fields(fields.ToArray()));
+				break;
+			}
+			case G.N_DAOPENTREERECORD: {
+				DAOpenTreeRecord open = DAOpenTreeRecord.ParseFrom(request.Buffer);
+				send(G.C_DAOPENTREERECORDRESPONSE, G.fields(opened(document(open.Handle).entry(open.Record))));
+				break;
+			}
+			case G.N_DASAVETREERECORD: {
+				DASaveTreeRecord save = DASaveTreeRecord.ParseFrom(request.Buffer);
+				writeAll(save.IoId, document(save.Handle).entry(save.Record).data);
+				ok();
+				break;
+			}
+			case G.N_DAOPENDOCUMENTOBJECT: {
+				DAOpenDocumentObject open = DAOpenDocumentObject.ParseFrom(request.Buffer);
+				if (open.Type != Content.OBJECT_REFERENCE) {
+					throw new EngineError(GallaVanSccErr.BADPARAM, "Objects of type " + open.Type + " cannot be opened");
+				}
+				send(G.C_DAOPENDOCUMENTRESPONSE, G.fields(opened(document(open.Parent).entry((int)open.Data1))));
+				break;
+			}
+			case G.N_DAGETOBJECTINFO: {
+				Document doc = document(G.getLong(request));
+				send(G.C_DAGETOBJECTINFORESPONSE, DAGetObjectInfoResponse.CreateBuilder().SetName(doc.name).SetFiId(doc.identify().Id)
+					.SetCompressionType((long)doc.compression).SetFlags((long)doc.flags).Build().ToByteArray());
+				break;
+			}
+			case G.N_CAOPENCONTENT: {
 				long handle = ++m_lastHandle;
-				m_docs[handle] = new Document(readAll(open.IoId), open.FiId);
-				send(G.C_DAOPENDOCUMENTRESPONSE, G.fields(handle));
+				m_contents[handle] = new Content(document(G.getLong(request)));
+				send(G.C_CAOPENCONTENTRESPONSE, G.fields(handle));
+				break;
+			}
+			case G.N_CAREADFIRST:
+			case G.N_CAREADNEXT: {
+				send(G.C_CACONTENT, content(G.getLong(request)).read(type == G.N_CAREADFIRST).ToByteArray());
+				break;
+			}
+			case G.N_CACLOSECONTENT: {
+				long handle = G.getLong(request);
+				content(handle);
+				m_contents.Remove(handle);
+				ok();
+				break;
+			}
+			case G.N_EXCOUNTPAGES: {
+				EXCountPages count = EXCountPages.ParseFrom(request.Buffer);
+				writable(count.Format);
+				send(G.C_EXCOUNTPAGESRESPONSE, G.fields((long)document(count.Handle).text().Split('\f').Length));
+				break;
+			}
+			case G.N_EXREDACTTEXT: {
+				EXRedactText redact = EXRedactText.ParseFrom(request.Buffer);
+				export(redact.Handle).redactions.Add(redact);
+				ok();
+				break;
+			}
+			case G.N_SETHILITES: {
+				Hilites hilites = Hilites.ParseFrom(request.Buffer);
+				export(hilites.Handle).hilites.AddRange(hilites.HiliteListList);
+				ok();
+				break;
+			}
+			case G.N_SETHILITESTAMPIMAGES: {
+				HiliteStampImages images = HiliteStampImages.ParseFrom(request.Buffer);
+				Export export = this.export(images.Handle);
+				foreach (HiliteStampImage image in images.ImageListList) {
+					String source = image.HasIoId ? readAll(image.IoId).Length + " bytes" : image.Url;
+					export.notes.Add("stamp image " + image.StampName + ": " + source);
+				}
+				ok();
+				break;
+			}
+			case G.N_EXAPPLYHILITES: {
+				EXApplyHilites apply = EXApplyHilites.ParseFrom(request.Buffer);
+				export(apply.Handle).notes.Add("applied hilites: " + apply.Json.Length + " characters of JSON");
+				ok();
 				break;
 			}
 			case G.N_DACLOSEDOCUMENT: {
@@ -124,6 +224,32 @@ namespace Sif {
 			return doc;
 		}
 
+		private Content content(long handle) {
+			Content content;
+			if (!m_contents.TryGetValue(handle, out content)) {
+				throw new EngineError(GallaVanSccErr.INVALIDHANDLE, "No content access has the handle " + handle);
+			}
+			return content;
+		}
+
+		private long opened(Document doc) {
+			long handle = ++m_lastHandle;
+			m_docs[handle] = doc;
+			return handle;
+		}
+
+		/// <summary>
+		/// Reads the input the client holds under the io id, and its name.
+		/// </summary>
+		private Document input(int ioId, int fiId) {
+			GallaVanByteBuffer info = call(G.C_IOGETFILEINFO, G.fields(ioId), G.N_IOGETFILEINFORESPONSE);
+			info.GetInt();
+			info.GetInt();
+			G.getString(info);
+			String name = G.getString(info);
+			return new Document(readAll(ioId), fiId, name, CompressionValue.None, 0);
+		}
+
 		private Export export(long handle) {
 			Export export;
 			if (!m_exports.TryGetValue(handle, out export)) {
@@ -161,12 +287,9 @@ namespace Sif {
 		}
 
 		private void runExport(long handle, Export export) {
-			bool html = Document.isHtmlFormat(export.format);
-			if (!html && !Document.isTextFormat(export.format)) {
-				throw new EngineError(GallaVanSccErr.NOEXPORTFILTER, "Output format " + FileFormat.ForId(export.format) + " cannot be written");
-			}
+			bool html = writable(export.format);
 			Document doc = export.doc;
-			String content = doc.text();
+			String content = export.edit(doc.text());
 			if (doc.identify() == FileFormat.FI_HTML) {
 				content = exportChildren(content);
 			}
@@ -197,12 +320,31 @@ namespace Sif {
 					output.Append("</div>\n");
 				}
 			}
+			List<String> notes = export.closingNotes();
+			if (notes.Count > 0) {
+				output.Append(html ? "<div class=\"notes\">\n" : "\n");
+				foreach (String note in notes) {
+					output.Append(html ? WebUtility.HtmlEncode(note) + "<br>\n" : note + "\n");
+				}
+				output.Append(html ? "</div>\n" : "");
+			}
 			if (html) {
 				output.Append("</body></html>\n");
 			}
 			writeAll(export.ioId, Encoding.UTF8.GetBytes(output.ToString()));
 			notify(G.C_NEWFILEINFOCALLBACK, NewFileInfoCallback.CreateBuilder().SetParentOutputId(0).SetOutputId(1)
 				.SetAssociation(Association.ROOT).Build().ToByteArray());
+		}
+
+		/// <summary>
+		/// Whether the output format is HTML (else it is plain text); the engine writes no other.
+		/// </summary>
+		private static bool writable(int format) {
+			bool html = Document.isHtmlFormat(format);
+			if (!html && !Document.isTextFormat(format)) {
+				throw new EngineError(GallaVanSccErr.NOEXPORTFILTER, "Output format " + FileFormat.ForId(format).Description + " cannot be written");
+			}
+			return html;
 		}
 
 		/// <summary>
@@ -334,10 +476,16 @@ namespace Sif {
 	class Document {
 		public readonly byte[] data;
 		public readonly int fiId;
+		public readonly String name;
+		public readonly CompressionValue compression;
+		public readonly ObjectInfoFlagsValue flags;
 
-		public Document(byte[] data, int fiId) {
+		public Document(byte[] data, int fiId, String name, CompressionValue compression, ObjectInfoFlagsValue flags) {
 			this.data = data;
 			this.fiId = fiId;
+			this.name = name;
+			this.compression = compression;
+			this.flags = flags;
 		}
 
 		public String text() {
@@ -345,9 +493,16 @@ namespace Sif {
 		}
 
 		/// <summary>
-		/// A zip archive, HTML, plain text, else unknown.
+		/// The format the document is taken as: the one it was opened with, else the one detected.
 		/// </summary>
 		public FileFormat identify() {
+			return fiId != 0 ? FileFormat.ForId(fiId) : detect();
+		}
+
+		/// <summary>
+		/// A zip archive, HTML, plain text, else unknown.
+		/// </summary>
+		public FileFormat detect() {
 			if (data.Length >= 4 && data[0] == 'P' && data[1] == 'K' && data[2] == 3 && data[3] == 4) {
 				return FileFormat.FI_ZIP;
 			}
@@ -361,6 +516,30 @@ namespace Sif {
 			return FileFormat.FI_ASCII;
 		}
 
+		public ZipArchive archive() {
+			if (detect() != FileFormat.FI_ZIP) {
+				throw new EngineError(GallaVanSccErr.NOTARCHIVEFILE, name + " is no archive");
+			}
+			return new ZipArchive(new MemoryStream(data, false), ZipArchiveMode.Read);
+		}
+
+		/// <summary>
+		/// An archive's entry as a document of its own.
+		/// </summary>
+		public Document entry(int index) {
+			ZipArchive zip = archive();
+			if (index < 0 || index >= zip.Entries.Count) {
+				throw new EngineError(GallaVanSccErr.NOITEM, name + " has no entry " + index);
+			}
+			ZipArchiveEntry entry = zip.Entries[index];
+			MemoryStream bytes = new MemoryStream();
+			using (Stream stream = entry.Open()) {
+				stream.CopyTo(bytes);
+			}
+			CompressionValue compression = entry.CompressedLength != entry.Length ? CompressionValue.Flate : CompressionValue.None;
+			return new Document(bytes.ToArray(), 0, entry.FullName, compression, entry.IsEncrypted ? ObjectInfoFlagsValue.EncryptedFile : 0);
+		}
+
 		public static bool isHtmlFormat(int format) {
 			return format == FileFormat.FI_HTML.Id || format == FileFormat.FI_HTML5.Id || format == FileFormat.FI_HTMLUNICODE.Id || format == FileFormat.FI_XHTML.Id;
 		}
@@ -370,17 +549,110 @@ namespace Sif {
 		}
 	}
 
+	/// <summary>
+	/// Content access: the text of a document in chunks, or one object reference for each entry of
+	/// an archive.
+	/// </summary>
+	class Content {
+		public const int TEXT = 1;
+		public const int OBJECT_REFERENCE = 2;
+		private const int CHUNK = 1024;
+
+		private readonly List<CAContent> m_chunks = new List<CAContent>();
+		private int m_next;
+
+		public Content(Document doc) {
+			if (doc.detect() == FileFormat.FI_ZIP) {
+				IList<ZipArchiveEntry> entries = doc.archive().Entries;
+				for (int i = 0; i < entries.Count; i++) {
+					m_chunks.Add(chunk(OBJECT_REFERENCE, i, Encoding.UTF8.GetBytes(entries[i].FullName), i == entries.Count - 1));
+				}
+			} else {
+				String text = doc.text();
+				for (int start = 0; start < text.Length || start == 0; start += CHUNK) {
+					String part = text.Substring(start, Math.Min(CHUNK, text.Length - start));
+					m_chunks.Add(chunk(TEXT, 0, Encoding.UTF8.GetBytes(part), start + CHUNK >= text.Length));
+				}
+			}
+		}
+
+		private static CAContent chunk(int type, int data1, byte[] data, bool last) {
+			return CAContent.CreateBuilder().SetLast(last).SetType(type).SetSubType(0).SetData1(data1).SetData2(0).SetData3(0).SetData4(0)
+				.SetDataBuf(Google.ProtocolBuffers.ByteString.CopyFrom(data)).Build();
+		}
+
+		public CAContent read(bool first) {
+			if (first) {
+				m_next = 0;
+			}
+			if (m_next >= m_chunks.Count) {
+				throw new EngineError(GallaVanSccErr.ENDOFDOCUMENT, "The content has been read to its end");
+			}
+			return m_chunks[m_next++];
+		}
+	}
+
 	class Export {
 		public readonly long docHandle;
 		public readonly Document doc;
 		public readonly int format;
 		public readonly int ioId;
+		public readonly List<EXRedactText> redactions = new List<EXRedactText>();
+		public readonly List<Hilite> hilites = new List<Hilite>();
+		public readonly List<String> notes = new List<String>();
 
 		public Export(long docHandle, Document doc, int format, int ioId) {
 			this.docHandle = docHandle;
 			this.doc = doc;
 			this.format = format;
 			this.ioId = ioId;
+		}
+
+		/// <summary>
+		/// The text with each redaction's range replaced by its label and each text hilite's range
+		/// marked; ranges count characters, the end excluded.
+		/// </summary>
+		public String edit(String text) {
+			List<Tuple<int, int, Func<String, String>>> edits = new List<Tuple<int, int, Func<String, String>>>();
+			foreach (EXRedactText redaction in redactions) {
+				String label = redaction.Label;
+				edits.Add(range(text, redaction.StartACC, redaction.EndACC, original => label));
+			}
+			foreach (Hilite hilite in hilites) {
+				if (hilite.HasText) {
+					edits.Add(range(text, hilite.Text.StartACC, hilite.Text.EndACC, original => "[hilite]" + original + "[/hilite]"));
+				}
+			}
+			edits.Sort((a, b) => b.Item1.CompareTo(a.Item1));
+			foreach (Tuple<int, int, Func<String, String>> e in edits) {
+				text = text.Substring(0, e.Item1) + e.Item3(text.Substring(e.Item1, e.Item2 - e.Item1)) + text.Substring(e.Item2);
+			}
+			return text;
+		}
+
+		private static Tuple<int, int, Func<String, String>> range(String text, long start, long end, Func<String, String> replace) {
+			int from = (int)Math.Clamp(start, 0, text.Length);
+			return Tuple.Create(from, (int)Math.Clamp(end, from, text.Length), replace);
+		}
+
+		/// <summary>
+		/// What the export was given but does not render: area and stamp hilites, stamp images and
+		/// applied hilites.
+		/// </summary>
+		public List<String> closingNotes() {
+			List<String> all = new List<String>();
+			foreach (Hilite hilite in hilites) {
+				if (hilite.HasArea) {
+					HiliteArea a = hilite.Area;
+					all.Add("area hilite on section " + a.Section + " at " + a.Left + "," + a.Top + " size " + a.Width + "x" + a.Height + " " + a.Units);
+				}
+				if (hilite.HasStamp) {
+					HiliteStamp s = hilite.Stamp;
+					all.Add("stamp hilite " + s.StampName + " on section " + s.Section + " at " + s.Left + "," + s.Top + " size " + s.Width + "x" + s.Height + " " + s.Units);
+				}
+			}
+			all.AddRange(notes);
+			return all;
 		}
 	}
 

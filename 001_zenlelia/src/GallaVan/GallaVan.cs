@@ -41,6 +41,7 @@ namespace GallaVan {
 		internal const int N_EXIT = 20;
 		internal const int N_IOGETFILESIZERESPONSE = 21;
 		internal const int N_IOWRITEBYTESRESPONSE = 22;
+		internal const int N_IOGETFILEINFORESPONSE = 23;
 		internal const int N_DAOPENTREERECORD = 24;
 		internal const int N_OPENFILERESPONSE = 27;
 		internal const int N_DAOPENNEXTDOCUMENT = 29;
@@ -70,6 +71,7 @@ namespace GallaVan {
 		internal const int C_IODATA = 16;
 		internal const int C_IODATAEOF = 17;
 		internal const int C_IOWRITEBYTES = 18;
+		internal const int C_IOGETFILEINFO = 19;
 		internal const int C_DAOPENTREERECORDRESPONSE = 20;
 		internal const int C_OPENFILECALLBACK = 21;
 		internal const int C_DAGETOBJECTINFORESPONSE = 24;
@@ -314,6 +316,135 @@ namespace GallaVan {
 			m_callbackIos.Clear();
 		}
 
+		/// <summary>
+		/// The same handle stands for the next input from now on.
+		/// </summary>
+		public void DAOpenNextDocument(OIHandle hdoc, BasicIO input, int fiId) {
+			int ioId = register(input);
+			byte[] request = zenlelia.DAOpenNextDocument.CreateBuilder().SetHandle(hdoc.handle).SetIoId(ioId).SetFiId(fiId).Build().ToByteArray();
+			try {
+				send(N_DAOPENNEXTDOCUMENT, request, C_OK);
+			} catch (Exception) {
+				unregister(ioId);
+				throw;
+			}
+			release(hdoc);
+			m_handleIos[hdoc.handle] = ioId;
+		}
+
+		public GallaVanFileIdResult DAGetFileId(OIHandle hdoc) {
+			GallaVanByteBuffer reply = send(N_DAGETFILEID, fields(hdoc.handle), C_DAGETFILEIDRESPONSE);
+			int normalId = reply.GetInt();
+			return new GallaVanFileIdResult(reply.GetInt(), normalId);
+		}
+
+		/// <summary>
+		/// The entries of an archive, in the order the engine numbers them.
+		/// </summary>
+		public List<GallaVanTreeEntry> DAGetTree(OIHandle hdoc) {
+			GallaVanByteBuffer reply = send(N_DAGETTREE, fields(hdoc.handle), C_DAGETTREERESPONSE);
+			int count = reply.GetInt();
+			List<GallaVanTreeEntry> entries = new List<GallaVanTreeEntry>(count);
+			for (int index = 0; index < count; index++) {
+				String name = getString(reply);
+				uint size = (uint)reply.GetInt();
+				uint time = (uint)reply.GetInt();
+				entries.Add(new GallaVanTreeEntry(name, reply.GetInt() != 0, size, time, index));
+			}
+			return entries;
+		}
+
+		/// <summary>
+		/// Opens an archive's entry as a document of its own.
+		/// </summary>
+		public OIHandle DAOpenTreeRecord(OIHandle hdoc, int record) {
+			byte[] request = zenlelia.DAOpenTreeRecord.CreateBuilder().SetHandle(hdoc.handle).SetIsRandom(false).SetRecord(record).Build().ToByteArray();
+			return new OIHandle(getLong(send(N_DAOPENTREERECORD, request, C_DAOPENTREERECORDRESPONSE)));
+		}
+
+		/// <summary>
+		/// Writes an archive's entry to the output.
+		/// </summary>
+		public void DASaveTreeRecord(OIHandle hdoc, int record, BasicIO output) {
+			int ioId = register(output);
+			try {
+				byte[] request = zenlelia.DASaveTreeRecord.CreateBuilder().SetHandle(hdoc.handle).SetIsRandom(false).SetRecord(record).SetIoId(ioId).Build().ToByteArray();
+				send(N_DASAVETREERECORD, request, C_OK);
+			} finally {
+				unregister(ioId);
+			}
+		}
+
+		/// <summary>
+		/// Opens an object that content access reported, by the type and data of its reference.
+		/// </summary>
+		public OIHandle DAOpenDocumentObject(OIHandle parent, long type, long data1, long data2, long data3, long data4) {
+			byte[] request = zenlelia.DAOpenDocumentObject.CreateBuilder().SetParent(parent.handle).SetType(type)
+				.SetData1(data1).SetData2(data2).SetData3(data3).SetData4(data4).Build().ToByteArray();
+			return new OIHandle(getLong(send(N_DAOPENDOCUMENTOBJECT, request, C_DAOPENDOCUMENTRESPONSE)));
+		}
+
+		public DAGetObjectInfoResponse DAGetObjectInfo(OIHandle hdoc) {
+			return DAGetObjectInfoResponse.ParseFrom(message(N_DAGETOBJECTINFO, fields(hdoc.handle), C_DAGETOBJECTINFORESPONSE));
+		}
+
+		/// <summary>
+		/// Opens content access to the document; its content is read in chunks from the returned
+		/// handle.
+		/// </summary>
+		public OIHandle CAOpenContent(OIHandle hdoc) {
+			return new OIHandle(getLong(send(N_CAOPENCONTENT, fields(hdoc.handle), C_CAOPENCONTENTRESPONSE)));
+		}
+
+		public CAContent CAReadFirst(OIHandle hcontent) {
+			return CAContent.ParseFrom(message(N_CAREADFIRST, fields(hcontent.handle), C_CACONTENT));
+		}
+
+		public CAContent CAReadNext(OIHandle hcontent) {
+			return CAContent.ParseFrom(message(N_CAREADNEXT, fields(hcontent.handle), C_CACONTENT));
+		}
+
+		public void CACloseContent(OIHandle hcontent) {
+			send(N_CACLOSECONTENT, fields(hcontent.handle), C_OK);
+		}
+
+		/// <summary>
+		/// The number of pages an export of the document to the format would have.
+		/// </summary>
+		public long EXCountPages(OIHandle hdoc, int format) {
+			byte[] request = zenlelia.EXCountPages.CreateBuilder().SetHandle(hdoc.handle).SetFormat(format).Build().ToByteArray();
+			return getLong(send(N_EXCOUNTPAGES, request, C_EXCOUNTPAGESRESPONSE));
+		}
+
+		/// <summary>
+		/// Replaces the characters from startACC up to endACC with the label in the export's output.
+		/// </summary>
+		public void EXRedactText(OIHandle hexport, long startACC, long endACC, String label) {
+			byte[] request = zenlelia.EXRedactText.CreateBuilder().SetHandle(hexport.handle).SetStartACC(startACC).SetEndACC(endACC).SetLabel(label).Build().ToByteArray();
+			send(N_EXREDACTTEXT, request, C_OK);
+		}
+
+		public void SetHilites(Hilites hilites) {
+			send(N_SETHILITES, hilites.ToByteArray(), C_OK);
+		}
+
+		/// <summary>
+		/// Gives the export the images of its stamps, by stamp name; the engine reads each through
+		/// its BasicIO, which stays open until the export is closed.
+		/// </summary>
+		public void SetHiliteStampImages(OIHandle hexport, IDictionary<String, BasicIO> images) {
+			HiliteStampImages.Builder request = HiliteStampImages.CreateBuilder().SetHandle(hexport.handle);
+			foreach (KeyValuePair<String, BasicIO> image in images) {
+				request.AddImageList(HiliteStampImage.CreateBuilder().SetType(HiliteStampImage.Types.HiliteStampImageType.FILE)
+					.SetStampName(image.Key).SetIoId(registerCallbackSink(image.Value)));
+			}
+			send(N_SETHILITESTAMPIMAGES, request.Build().ToByteArray(), C_OK);
+		}
+
+		public void EXApplyHilites(OIHandle hexport, String json) {
+			send(N_EXAPPLYHILITES, zenlelia.EXApplyHilites.CreateBuilder().SetHandle(hexport.handle).SetJson(json).Build().ToByteArray(), C_OK);
+		}
+
 		private OIHandle openedWith(int ioId, GallaVanByteBuffer reply) {
 			OIHandle handle = new OIHandle(getLong(reply));
 			m_handleIos[handle.handle] = ioId;
@@ -412,6 +543,13 @@ namespace GallaVan {
 			switch (type) {
 			case C_IOGETFILESIZE: {
 				writeFrame(engine, N_IOGETFILESIZERESPONSE, fields(m_ios[request.GetInt()].getSize()));
+				break;
+			}
+			case C_IOGETFILEINFO: {
+				BasicIO io = m_ios[request.GetInt()];
+				FileInfo file = io.getUnderlyingFile();
+				String name = io.getUnderlyingFileName();
+				writeFrame(engine, N_IOGETFILEINFORESPONSE, fields(file != null, name != null, file != null ? file.FullName : "", name ?? ""));
 				break;
 			}
 			case C_IOREADBYTES: {

@@ -16,7 +16,7 @@ namespace GallaVan
 
         private readonly DateTime datetime;
 
-        private GallaVanTreeEntry(string path, bool folder, uint size, uint time, int index)
+        internal GallaVanTreeEntry(string path, bool folder, uint size, uint time, int index)
         {
             this.path = path;
             this.folder = folder;
