@@ -1440,7 +1440,7 @@ namespace OutsideIn
         public static OptIgnorePassword IgnorePassword = new OptIgnorePassword("IgnorePassword", "Option to disable the password verification of files where the contents can be processed without validation of the password.", false, OptionScopeValue.Global);
         public static OptBiDiReorderMethod BiDiReorderMethod = new OptBiDiReorderMethod("BiDiReorderMethod", "option to control how the technology reorders bidirectional text", BiDiReorderMethodValue.UnicodeOff, OptionScopeValue.Input);
         public static OptIECondCommentMode IECondCommentMode = new OptIECondCommentMode("IECondCommentMode", "Option to control special types of comment that will be read by particular versions of browsers or other products.", IECondCommentFlagValues.None, OptionScopeValue.Input);
-        public static OptShowArchiveFullPath ShowArchiveFullPath = new OptShowArchiveFullPath("ShowArchiveFullPath", "Option to show the full path to a node in an archive file.", null, OptionScopeValue.Input);
+        public static OptShowArchiveFullPath ShowArchiveFullPath = new OptShowArchiveFullPath("ShowArchiveFullPath", "Option to show the full path to a node in an archive file.", false, OptionScopeValue.Input);
         public static OptProcessOLEEmbeddingMode ProcessOLEEmbeddingMode = new OptProcessOLEEmbeddingMode("ProcessOLEEmbeddingMode", "", ProcessOLEEmbeddingModeValue.Standard, OptionScopeValue.Global);
         public static OptDropPDFHyphens DropPDFHyphens = new OptDropPDFHyphens("DropPDFHyphens", "", false, OptionScopeValue.Input);
         public static OptApplyZLIBCompression ApplyZLIBCompression = new OptApplyZLIBCompression("ApplyZLIBCompression", "", true, OptionScopeValue.Output);
@@ -1464,7 +1464,7 @@ namespace OutsideIn
         public static OptQuickThumbnail QuickThumbnail = new OptQuickThumbnail("QuickThumbnail", "", false, OptionScopeValue.Output);
         public static OptImagePassthrough ImagePassthrough = new OptImagePassthrough("ImagePassthrough", "", false, OptionScopeValue.Output);
         public static OptAcceptAlternateGraphics AcceptAlternateGraphics = new OptAcceptAlternateGraphics("AcceptAlternateGraphics", "", false, OptionScopeValue.Output);
-        public static OptOutputGraphicType OutputGraphicType = new OptOutputGraphicType("OutputGraphicType", "", null, OptionScopeValue.Input);
+        public static OptOutputGraphicType OutputGraphicType = new OptOutputGraphicType("OutputGraphicType", "", OutputGraphicTypeValue.None, OptionScopeValue.Input);
         public static OptPageFitMode PageFitMode = new OptPageFitMode("PageFitMode", "", PageFitModeValue.FitToPages, OptionScopeValue.Output);
         public static OptRenderGridlines RenderGridlines = new OptRenderGridlines("RenderGridlines", "", true, OptionScopeValue.Output);
         public static OptRenderHeadings RenderHeadings = new OptRenderHeadings("RenderHeadings", "", true, OptionScopeValue.Output);

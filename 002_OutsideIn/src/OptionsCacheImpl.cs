@@ -6,10 +6,10 @@ using zenlelia;
 
 namespace OutsideIn
 {
-    class OptionsCacheImpl : OptionsCache
+    public class OptionsCacheImpl : OptionsCache
     {
         protected Dictionary<Options, Object> m_optioncache;
-        protected Options.SpecialOptionsValue m_SpecialOptionsSetFlag;
+        private protected Options.SpecialOptionsValue m_SpecialOptionsSetFlag;
         protected GallaVanCallbackHandler m_callback;
         protected List<string> m_passwords;
         protected string m_notesidfile;
@@ -57,14 +57,14 @@ namespace OutsideIn
         /// Input or Output (we need to send these seperately to the
         /// two different functions in Gallavan as there are option values used
         /// for both purposes).</param>
-	    protected void SetOptions(OIHandle hdoc, OptionScopeValue scope)
+	    private protected void SetOptions(OIHandle hdoc, OptionScopeValue scope)
         {
             try
             {
                 foreach (var opt in this.m_optioncache.Keys)
                 {
                     if (opt.GetOptionScope() == scope)
-                        opt.SetOption(this.m_lnk, this.m_hdoc, this.m_optioncache[opt]);
+                        opt.SetOption(this.m_lnk, hdoc, this.m_optioncache[opt]);
                 }
                 SetSpecialOptions(hdoc, scope);
             }

@@ -314,13 +314,15 @@ namespace Sif {
 					output.Append(pages[i]).Append(html ? "\n" : "");
 				}
 				if (watermark != null) {
-					output.Append(html ? "<div class=\"watermark\">" + WebUtility.HtmlEncode(watermark) + "</div>\n" : "[" + watermark + "]\n");
+					output.Append(html ? "<div class=\"watermark\">" + WebUtility.HtmlEncode(watermark) + "</div>\n" : "\n[" + watermark + "]");
 				}
 				if (html) {
 					output.Append("</div>\n");
 				}
 			}
 			List<String> notes = export.closingNotes();
+			notes.AddRange(optionNotes("document", export.docHandle));
+			notes.AddRange(optionNotes("export", handle));
 			if (notes.Count > 0) {
 				output.Append(html ? "<div class=\"notes\">\n" : "\n");
 				foreach (String note in notes) {
@@ -334,6 +336,24 @@ namespace Sif {
 			writeAll(export.ioId, Encoding.UTF8.GetBytes(output.ToString()));
 			notify(G.C_NEWFILEINFOCALLBACK, NewFileInfoCallback.CreateBuilder().SetParentOutputId(0).SetOutputId(1)
 				.SetAssociation(Association.ROOT).Build().ToByteArray());
+		}
+
+		/// <summary>
+		/// One line for each option held for the handle: its id and its value.
+		/// </summary>
+		private IEnumerable<String> optionNotes(String holder, long handle) {
+			List<DASetOption> list;
+			if (m_options.TryGetValue(handle, out list)) {
+				foreach (DASetOption option in list) {
+					List<String> value = new List<String>();
+					foreach (String line in option.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries)) {
+						if (!line.StartsWith("handle:") && !line.StartsWith("id:") && !line.StartsWith("type:")) {
+							value.Add(line);
+						}
+					}
+					yield return holder + " option " + option.Id + ": " + String.Join(" ", value);
+				}
+			}
 		}
 
 		/// <summary>

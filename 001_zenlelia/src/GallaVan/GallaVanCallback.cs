@@ -10,7 +10,7 @@ namespace GallaVan {
 	/// </summary>
 	public class GallaVanCallback {
 		private GallaVan m_oil; // This is set internally by GallaVan constructor
-		internal void setGallaVan(GallaVan oil) {
+		internal virtual void setGallaVan(GallaVan oil) {
 			m_oil = oil;
 		}
 		/// <summary>
