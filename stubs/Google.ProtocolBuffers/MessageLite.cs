@@ -40,10 +40,6 @@ namespace Google.ProtocolBuffers {
       return stream.ToArray();
     }
 
-    public ByteString ToByteString() {
-      return ByteString.CopyFrom(ToByteArray());
-    }
-
     public void WriteTo(Stream stream) {
       CodedOutputStream output = new CodedOutputStream(stream);
       WriteTo(output);

@@ -17,10 +17,6 @@ namespace Google.ProtocolBuffers {
       return new ByteString((byte[]) data.Clone());
     }
 
-    public static ByteString CopyFromUtf8(string text) {
-      return new ByteString(Encoding.UTF8.GetBytes(text));
-    }
-
     public int Length {
       get { return bytes.Length; }
     }

@@ -160,10 +160,6 @@ namespace GallaVan {
 			m_callback.setGallaVan(this);
 		}
 
-		public GallaVanCallback getCallback() {
-			return m_callback;
-		}
-
 		public DirectoryInfo getInputDirectory() {
 			return m_inputDirectory;
 		}
@@ -183,10 +179,6 @@ namespace GallaVan {
 		/// <summary>
 		/// Milliseconds a request may take while GallaVanMonitor runs; 0 for no limit.
 		/// </summary>
-		public long getTimeout() {
-			return m_timeout;
-		}
-
 		public void setTimeout(long timeout) {
 			m_timeout = timeout;
 		}
