@@ -290,7 +290,8 @@ namespace Sif {
 			bool html = writable(export.format);
 			Document doc = export.doc;
 			String content = export.edit(doc.text());
-			if (doc.identify() == FileFormat.FI_HTML) {
+			bool htmlInput = doc.identify() == FileFormat.FI_HTML;
+			if (htmlInput) {
 				content = exportChildren(content);
 			}
 			String watermark = watermarkNote(handle, export);
@@ -308,7 +309,7 @@ namespace Sif {
 				foreach (MarginTextItem item in margins.MargintextsList) {
 					output.Append(html ? "<div class=\"margin\">" + WebUtility.HtmlEncode(item.Text) + "</div>\n" : item.Text + "\n");
 				}
-				if (html && doc.identify() != FileFormat.FI_HTML) {
+				if (html && !htmlInput) {
 					output.Append("<pre>").Append(WebUtility.HtmlEncode(pages[i])).Append("</pre>\n");
 				} else {
 					output.Append(pages[i]).Append(html ? "\n" : "");
