@@ -40,17 +40,17 @@ static class Program
         }
 
         Exporter exporter = new Exporter();
-        exporter.SetSourceFile(new FileInfo(args[0]));
-        exporter.SetDestinationFile(new FileInfo(Path.GetFullPath(args[1])));
-        exporter.SetDestinationFormat((FileFormat)field.GetValue(null));
-        exporter.SetPageRange(new PageRange(1, 2));
-        exporter.SetDefaultPageMargins(new Margins(720, 720, 1080, 1080));
-        exporter.SetEmailHeaders(new MailHeaders(MailHeaders.BaselineValue.Standard)
-            .IncludeHeader(MailHeaders.MailTypeValue.EMail, "X-Mailer", "Mailer"));
-        exporter.SetPasswordsList(new List<string> { "first try", "second try" });
-        exporter.SetCallbackHandler(new PrintingCallback());
         try
         {
+            exporter.SetSourceFile(new FileInfo(args[0]));
+            exporter.SetDestinationFile(new FileInfo(Path.GetFullPath(args[1])));
+            exporter.SetDestinationFormat((FileFormat)field.GetValue(null));
+            exporter.SetPageRange(new PageRange(1, 2));
+            exporter.SetDefaultPageMargins(new Margins(720, 720, 1080, 1080));
+            exporter.SetEmailHeaders(new MailHeaders(MailHeaders.BaselineValue.Standard)
+                .IncludeHeader(MailHeaders.MailTypeValue.EMail, "X-Mailer", "Mailer"));
+            exporter.SetPasswordsList(new List<string> { "first try", "second try" });
+            exporter.SetCallbackHandler(new PrintingCallback());
             exporter.Export();
             Console.WriteLine(new FileInfo(Path.GetFullPath(args[1])).Length + " bytes written to " + args[1]);
             exporter.Close();
