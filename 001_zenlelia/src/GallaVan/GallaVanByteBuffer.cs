@@ -146,7 +146,7 @@ namespace GallaVan
             // Keep reading while we still want to read something.
             while (nTotalWritten < nCount)
             {
-                m_mre = new ManualResetEvent(false);
+                if (m_mre == null) m_mre = new ManualResetEvent(false); else m_mre.Reset();
                 // Read from output stream.. which must arrive.
                 IAsyncResult l_result = null;
                 try
@@ -177,13 +177,6 @@ namespace GallaVan
                         if (rdr.BaseStream != null)
                         {
                             n = rdr.BaseStream.EndRead(l_result);
-
-                            // If we read nothing, then just sleep a bit.
-                            // This can help wake things up again.
-                            if (n == 0)
-                            {
-                                Thread.Sleep(500);
-                            }
                             // Processing is handled in the calling function
                         }
                         else
@@ -203,6 +196,10 @@ namespace GallaVan
 
                 // Adjust count by how much we just read, and loop around if need to.
                 nTotalWritten += n;
+                if (n == 0)
+                {
+                    break;
+                }
             }
 
             // Update write position after we're done reading.
