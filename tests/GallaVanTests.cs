@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using System.Threading.Tasks;
 using GallaVan;
 using OutsideIn;
 using Xunit;
@@ -91,26 +92,45 @@ namespace Tests
             Assert.Contains(missing, status.getProblem());
         }
 
-        [Fact]
-        public void ARequestThatOutlivesItsTimeoutEndsTheProcess()
+        /// <summary>
+        /// Starts a GallaVan whose engine is the shell script given.
+        /// </summary>
+        GallaVan.GallaVan StartScript(string name, string script)
         {
-            FileInfo silent = Write("silent", "#!/bin/sh\nexec sleep 600\n");
-            File.SetUnixFileMode(silent.FullName, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
-            GallaVanMonitor.use();
-            Environment.SetEnvironmentVariable(GallaVan.GallaVan.EXECUTABLE_SETTING, silent.FullName);
-            GallaVan.GallaVan lnk;
+            FileInfo engine = Write(name, script);
+            File.SetUnixFileMode(engine.FullName, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+            Environment.SetEnvironmentVariable(GallaVan.GallaVan.EXECUTABLE_SETTING, engine.FullName);
             try
             {
-                lnk = new GallaVan.GallaVan();
+                return new GallaVan.GallaVan();
             }
             finally
             {
                 Environment.SetEnvironmentVariable(GallaVan.GallaVan.EXECUTABLE_SETTING, null);
             }
+        }
+
+        [Fact]
+        public void ARequestThatOutlivesItsTimeoutEndsTheProcess()
+        {
+            GallaVanMonitor.use();
+            GallaVan.GallaVan lnk = StartScript("silent", "#!/bin/sh\nexec sleep 600\n");
             lnk.setTimeout(500);
 
             Assert.Throws<GallaVanTimeOutException>(() => lnk.getVersion());
             Assert.Throws<GallaVanException>(() => lnk.getVersion());
+        }
+
+        [Fact]
+        public void AnEngineWhoseOutputEndsFailsTheRequestWithoutWaiting()
+        {
+            GallaVan.GallaVan lnk = StartScript("mute", "#!/bin/sh\nexec >&-\nexec cat >/dev/null\n");
+            lnk.setTimeout(600000);
+
+            Task<Exception> asked = Task.Run(() => Record.Exception(() => lnk.getVersion()));
+            Assert.True(asked.Wait(10000), "the request still waits for an engine whose output has ended");
+            Assert.NotNull(asked.Result);
+            lnk.endProcess();
         }
 
         [Fact]
