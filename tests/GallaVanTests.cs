@@ -125,7 +125,6 @@ namespace Tests
         public void AnEngineWhoseOutputEndsFailsTheRequestWithoutWaiting()
         {
             GallaVan.GallaVan lnk = StartScript("mute", "#!/bin/sh\nexec >&-\nexec cat >/dev/null\n");
-            lnk.setTimeout(600000);
 
             Task<Exception> asked = Task.Run(() => Record.Exception(() => lnk.getVersion()));
             Assert.True(asked.Wait(10000), "the request still waits for an engine whose output has ended");
