@@ -155,9 +155,9 @@ namespace GallaVan
                             if (ThreadInfo.hasTimeout)
                             {
                                 // m_timetakenToCreateProcess adds a grace period to every
-                                // deadline. For example, with endTime 5000 and 3000 ms already
-                                // spent on creation, the thread is interrupted only once TickCount
-                                // passes 8000.
+                                // deadline. For example, with endTime 5000 and 3000 ms allowed
+                                // for the last creation, the thread is interrupted only once
+                                // TickCount passes 8000.
                                 if (System.Environment.TickCount > (ThreadInfo.endTime + m_timetakenToCreateProcess))
                                 {
                                     // A thread that is still registered after being interrupted is
@@ -248,9 +248,9 @@ namespace GallaVan
             {
                 PrintDebugInfo("processList size is 0 create a new one", DEBUGINFO.ProcessLo);
 
-                // Adds to a running total that is never reduced, and run() adds that total to
-                // every request deadline.
-                m_timetakenToCreateProcess += procCreateTimeOutMiliSec;
+                // Replaces the allowance for creating a process, which run() adds to every request
+                // deadline.
+                m_timetakenToCreateProcess = procCreateTimeOutMiliSec;
                 owner = new GallaVan();
                 PrintDebugInfo("GetProcessOwner created new GallaVan" + owner, DEBUGINFO.ProcessHi);
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Threading.Tasks;
@@ -113,11 +114,21 @@ namespace Tests
         [Fact]
         public void ARequestThatOutlivesItsTimeoutEndsTheProcess()
         {
+            GallaVanMonitor.interruptMonitor();
             GallaVanMonitor.use();
+            // Every process the pool creates allows 1000 ms for its creation; the allowances must not add up.
+            for (int i = 0; i < 4; i++)
+            {
+                ProcessOwner created = GallaVanMonitor.getProcessOwner(1000);
+                GallaVanMonitor.RemoveProcess(created);
+                created.endProcess();
+            }
             GallaVan.GallaVan lnk = StartScript("silent", "#!/bin/sh\nexec sleep 600\n");
             lnk.setTimeout(500);
 
+            Stopwatch watch = Stopwatch.StartNew();
             Assert.Throws<GallaVanTimeOutException>(() => lnk.getVersion());
+            Assert.InRange(watch.ElapsedMilliseconds, 0, 3000);
             Assert.Throws<GallaVanException>(() => lnk.getVersion());
         }
 
